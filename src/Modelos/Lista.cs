@@ -202,7 +202,7 @@ namespace WebFront
         public int CompareTo(object valor)
         {
             Lista objeto = (Lista)valor;
-            return this.NombreLista.CompareTo(objeto.NombreLista);
+            return objeto == null ? 1 : string.Compare(this.NombreLista, objeto.NombreLista);
         }
     }
 }

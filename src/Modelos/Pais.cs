@@ -174,7 +174,7 @@ namespace WebFront
         public int CompareTo(object valor)
         {
             Pais objeto = (Pais)valor;
-            return this.NombrePais.CompareTo(objeto.NombrePais);
+            return objeto == null ? 1 : string.Compare(this.NombrePais, objeto.NombrePais);
         }
     }
 }

@@ -187,7 +187,7 @@ namespace WebFront
         public int CompareTo(object valor)
         {
             ReclamoRadian objeto = (ReclamoRadian)valor;
-            return this.NombreReclamoRadian.CompareTo(objeto.NombreReclamoRadian);
+            return objeto == null ? 1 : string.Compare(this.NombreReclamoRadian, objeto.NombreReclamoRadian);
         }
     }
 }

@@ -385,7 +385,7 @@ namespace WebFront
 		public int CompareTo( object valor) 
 		{
 			FacturaEvento  o = ((FacturaEvento )valor);
-			return string.Compare(NombreTercero, o.NombreTercero);
+			return o == null ? 1 : string.Compare(NombreTercero, o.NombreTercero);
 		}
 
 

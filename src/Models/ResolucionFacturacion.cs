@@ -344,7 +344,7 @@ namespace WebFront
         public int CompareTo(object valor)
         {
             ResolucionFacturacion temp=(ResolucionFacturacion) valor;
-            return this.NombreResolucion.CompareTo(temp.NombreResolucion);
+            return temp == null ? 1 : string.Compare(this.NombreResolucion, temp.NombreResolucion);
         }
 
     }

@@ -465,7 +465,7 @@ namespace WebFront
         public int CompareTo(object valor)
         {
             Tercero temp=(Tercero) valor;
-            return this.NombreTercero.CompareTo(temp.NombreTercero);
+            return temp == null ? 1 : string.Compare(this.NombreTercero, temp.NombreTercero);
         }
 
     }

@@ -406,7 +406,7 @@ namespace WebFront
 		public int CompareTo(object valor)
 		{
 			Empresa arg = (Empresa) valor;
-			return this.NombreEmpresa.CompareTo(arg.NombreEmpresa);
+			return arg == null ? 1 : string.Compare(this.NombreEmpresa, arg.NombreEmpresa);
 		}
 
 		#endregion

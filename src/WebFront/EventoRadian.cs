@@ -245,7 +245,7 @@ namespace WebFront
 		public int CompareTo(object valor)
 		{
 			EventoRadian arg = (EventoRadian) valor;
-			return this.NombreEventoRadian.CompareTo(arg.NombreEventoRadian);
+			return arg == null ? 1 : string.Compare(this.NombreEventoRadian, arg.NombreEventoRadian);
 		}
 
 		#endregion

@@ -114,16 +114,17 @@ public class EntidadesTests
 		var dt = tabla((IEntity)Activator.CreateInstance(tipo));
 		var nombre = (string)tipo.GetMethod("getDisplayNameA").Invoke(null, null);
 		var lista = new List<IComparable>();
-		foreach (var texto in new[] { "Zona", "Arauca", "Medellín" })
+		foreach (var texto in new[] { "Zona", null, "Arauca", "Medellín" })
 		{
 			var dr = fila(dt);
-			dr[nombre] = texto;
+			dr[nombre] = (object)texto ?? DBNull.Value;
 			lista.Add((IComparable)tipo.GetMethod("getObject").Invoke(null, new object[] { dr }));
 		}
 
 		lista.Sort();
 
-		Assert.Equal(new[] { "Arauca", "Medellín", "Zona" }, lista.Select(e => e.ToString()));
+		Assert.Equal(new[] { null, "Arauca", "Medellín", "Zona" }, lista.Select(e => e.ToString()));
+		Assert.True(lista[0].CompareTo(null) > 0);
 	}
 
 	[Fact]

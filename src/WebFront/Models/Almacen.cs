@@ -289,7 +289,7 @@ namespace WebFront {
 
 		public int CompareTo(object valor) {
 			var r = (Almacen)valor;
-			return NombreAlmacen.CompareTo(r.NombreAlmacen);
+			return r == null ? 1 : string.Compare(NombreAlmacen, r.NombreAlmacen);
 		}
 		#endregion
 	}
@@ -485,7 +485,7 @@ namespace WebFront {
 
 		public int CompareTo(object valor) {
 			var r = (Ciudad)valor;
-			return NombreCiudad.CompareTo(r.NombreCiudad);
+			return r == null ? 1 : string.Compare(NombreCiudad, r.NombreCiudad);
 		}
 		#endregion
 	}
@@ -675,7 +675,7 @@ namespace WebFront {
 
 		public int CompareTo(object valor) {
 			var r = (Departamento)valor;
-			return NombreDepartamento.CompareTo(r.NombreDepartamento);
+			return r == null ? 1 : string.Compare(NombreDepartamento, r.NombreDepartamento);
 		}
 		#endregion
 	}
