@@ -1,7 +1,7 @@
 #region classes
 
-using DR = System.Data.DataRow;
-using LS = System.Collections.Generic.List<string>;
+using System.Collections.Generic;
+using System.Data;
 
 namespace WebFront {
 
@@ -186,13 +186,13 @@ namespace WebFront {
 		#region métodos
 		public Almacen() { }
 
-		public static Almacen getObject(DR dr) {
+		public static Almacen getObject(DataRow dr) {
 			var r = new Almacen();
 			r.getEntity(dr);
 			return r;
 		}
 
-		public void getEntity(DR dr) {
+		public void getEntity(DataRow dr) {
 			Id_Almacen = dr["Id_Almacen"] == System.DBNull.Value ? default(long?) : (long?)dr["Id_Almacen"];
 			CodigoEmpresa = dr["CodigoEmpresa"] == System.DBNull.Value ? default(string) : (string)dr["CodigoEmpresa"];
 			CodigoAlmacen = dr["CodigoAlmacen"] == System.DBNull.Value ? default(string) : (string)dr["CodigoAlmacen"];
@@ -231,8 +231,8 @@ namespace WebFront {
 			}
 		}
 
-		public LS getCampos() {
-			return new LS {"Id_Almacen", "CodigoEmpresa", "CodigoAlmacen", "NombreAlmacen", "Direccion", "Telefono", "CodigoCiudad", "NitEmpresa", "DigitoVerificacion", "CodigoPadre", "EsAutoretenedor", "EsAutoretenedorICA", "Usuario", "Estado"};
+		public List<string> getCampos() {
+			return new List<string> {"Id_Almacen", "CodigoEmpresa", "CodigoAlmacen", "NombreAlmacen", "Direccion", "Telefono", "CodigoCiudad", "NitEmpresa", "DigitoVerificacion", "CodigoPadre", "EsAutoretenedor", "EsAutoretenedorICA", "Usuario", "Estado"};
 		}
 
 		public System.Type getFieldtype(string field) {
@@ -400,13 +400,13 @@ namespace WebFront {
 		#region métodos
 		public Ciudad() { }
 
-		public static Ciudad getObject(DR dr) {
+		public static Ciudad getObject(DataRow dr) {
 			var r = new Ciudad();
 			r.getEntity(dr);
 			return r;
 		}
 
-		public void getEntity(DR dr) {
+		public void getEntity(DataRow dr) {
 			Id_Ciudad = dr["Id_Ciudad"] == System.DBNull.Value ? default(long?) : (long?)dr["Id_Ciudad"];
 			CodigoPais = dr["CodigoPais"] == System.DBNull.Value ? default(string) : (string)dr["CodigoPais"];
 			CodigoDepartamento = dr["CodigoDepartamento"] == System.DBNull.Value ? default(string) : (string)dr["CodigoDepartamento"];
@@ -433,8 +433,8 @@ namespace WebFront {
 			}
 		}
 
-		public LS getCampos() {
-			return new LS {"Id_Ciudad", "CodigoPais", "CodigoDepartamento", "CodigoCiudad", "NombreCiudad", "Usuario", "Estado", "CodigoPostal"};
+		public List<string> getCampos() {
+			return new List<string> {"Id_Ciudad", "CodigoPais", "CodigoDepartamento", "CodigoCiudad", "NombreCiudad", "Usuario", "Estado", "CodigoPostal"};
 		}
 
 		public System.Type getFieldtype(string field) {
@@ -596,13 +596,13 @@ namespace WebFront {
 		#region métodos
 		public Departamento() { }
 
-		public static Departamento getObject(DR dr) {
+		public static Departamento getObject(DataRow dr) {
 			var r = new Departamento();
 			r.getEntity(dr);
 			return r;
 		}
 
-		public void getEntity(DR dr) {
+		public void getEntity(DataRow dr) {
 			Id_Departamento = dr["Id_Departamento"] == System.DBNull.Value ? default(long?) : (long?)dr["Id_Departamento"];
 			CodigoPais = dr["CodigoPais"] == System.DBNull.Value ? default(string) : (string)dr["CodigoPais"];
 			CodigoDepartamento = dr["CodigoDepartamento"] == System.DBNull.Value ? default(string) : (string)dr["CodigoDepartamento"];
@@ -625,8 +625,8 @@ namespace WebFront {
 			}
 		}
 
-		public LS getCampos() {
-			return new LS {"Id_Departamento", "CodigoPais", "CodigoDepartamento", "NombreDepartamento", "Usuario", "Estado"};
+		public List<string> getCampos() {
+			return new List<string> {"Id_Departamento", "CodigoPais", "CodigoDepartamento", "NombreDepartamento", "Usuario", "Estado"};
 		}
 
 		public System.Type getFieldtype(string field) {
