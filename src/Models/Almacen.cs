@@ -73,7 +73,7 @@ namespace WebFront {
 		/// <summary>
 		/// 
 		///tipo pg: character varying(100)
-		///null en pg: &&
+		///null en pg: sí
 		/// </summary>
 		public string Direccion {
 			get { return _Direccion; }
@@ -84,7 +84,7 @@ namespace WebFront {
 		/// <summary>
 		/// 
 		///tipo pg: character varying(100)
-		///null en pg: &&
+		///null en pg: sí
 		/// </summary>
 		public string Telefono {
 			get { return _Telefono; }
@@ -106,7 +106,7 @@ namespace WebFront {
 		/// <summary>
 		/// 
 		///tipo pg: bigint
-		///null en pg: &&
+		///null en pg: sí
 		/// </summary>
 		public long? NitEmpresa {
 			get { return _NitEmpresa; }
@@ -117,7 +117,7 @@ namespace WebFront {
 		/// <summary>
 		/// 
 		///tipo pg: smallint
-		///null en pg: &&
+		///null en pg: sí
 		/// </summary>
 		public short? DigitoVerificacion {
 			get { return _DigitoVerificacion; }
@@ -128,7 +128,7 @@ namespace WebFront {
 		/// <summary>
 		/// 
 		///tipo pg: character varying(5)
-		///null en pg: &&
+		///null en pg: sí
 		/// </summary>
 		public string CodigoPadre {
 			get { return _CodigoPadre; }
@@ -139,7 +139,7 @@ namespace WebFront {
 		/// <summary>
 		/// 
 		///tipo pg: boolean
-		///null en pg: &&
+		///null en pg: sí
 		/// default:false
 		/// </summary>
 		public bool? EsAutoretenedor {
@@ -151,7 +151,7 @@ namespace WebFront {
 		/// <summary>
 		/// 
 		///tipo pg: boolean
-		///null en pg: &&
+		///null en pg: sí
 		/// default:false
 		/// </summary>
 		public bool? EsAutoretenedorICA {
@@ -163,7 +163,7 @@ namespace WebFront {
 		/// <summary>
 		/// 
 		///tipo pg: integer
-		///null en pg: &&
+		///null en pg: sí
 		///fk:Usuario - FK_almacen_Usuario
 		/// </summary>
 		public int? Usuario {
@@ -175,7 +175,7 @@ namespace WebFront {
 		/// <summary>
 		/// 
 		///tipo pg: smallint
-		///null en pg: &&
+		///null en pg: sí
 		/// default:0
 		/// </summary>
 		public short? Estado {
@@ -366,7 +366,7 @@ namespace WebFront {
 		/// <summary>
 		/// 
 		///tipo pg: integer
-		///null en pg: &&
+		///null en pg: sí
 		///fk:Usuario - FK_Ciudad_Usuario
 		/// </summary>
 		public int? Usuario {
@@ -378,7 +378,7 @@ namespace WebFront {
 		/// <summary>
 		/// 
 		///tipo pg: smallint
-		///null en pg: &&
+		///null en pg: sí
 		/// default:0
 		/// </summary>
 		public short? Estado {
@@ -573,7 +573,7 @@ namespace WebFront {
 		/// <summary>
 		/// 
 		///tipo pg: integer
-		///null en pg: &&
+		///null en pg: sí
 		///fk:Usuario - FK_Departamento_Usuario
 		/// </summary>
 		public int? Usuario {
@@ -585,7 +585,7 @@ namespace WebFront {
 		/// <summary>
 		/// 
 		///tipo pg: smallint
-		///null en pg: &&
+		///null en pg: sí
 		/// default:0
 		/// </summary>
 		public short? Estado {
