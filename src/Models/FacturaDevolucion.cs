@@ -117,21 +117,20 @@ namespace WebFront
 
         public List<String> getCampos()
         {
-            return new List<string> { "" +
-                "Id_FacturaDevolucion", "" +
-                "CodigoEmpresa", "" +
-                "Sucursal", "" +
-                "Tipo", "" +
-                "Numero", "" +
-                "CodigoDevolucion", "" +
-                "Tipofactura", "" +
-                "Numerofactura", "" +
-                "CUFEFactura", "" +
-                "TipoRespaldo", "" +
-                "NumeroRespaldo", "" +
-                "Usuario", "" +
-                "Estado" +
-                "" };
+            return new List<string> {
+                "Id_FacturaDevolucion",
+                "CodigoEmpresa",
+                "Sucursal",
+                "Tipo",
+                "Numero",
+                "CodigoDevolucion",
+                "Tipofactura",
+                "Numerofactura",
+                "CUFEFactura",
+                "TipoRespaldo",
+                "NumeroRespaldo",
+                "Usuario",
+                "Estado" };
         }
 
         public Type getFieldtype(string field)

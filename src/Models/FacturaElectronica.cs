@@ -147,26 +147,25 @@ namespace WebFront
 
         public List<String> getCampos()
         {
-            return new List<string> { "" +
-                "Id_FacturaElectronica", "" +
-                "CodigoEmpresa", "" +
-                "Sucursal", "" +
-                "Tipo", "" +
-                "Numero", "" +
-                "CodigoTercero", "" +
-                "FechaFactura", "" +
-                "TipoSoporte", "" +
-                "NumeroSoporte", "" +
-                "CUFE", "" +
-                "Descripcion", "" +
-                "Respuesta", "" +
-                "Mensaje", "" +
-                "FechaEnvio", "" +
-                "Intentos", "" +
-                "Usuario", "" +
-                "Estado", "" +
-                "Clase" +
-                "" };
+            return new List<string> {
+                "Id_FacturaElectronica",
+                "CodigoEmpresa",
+                "Sucursal",
+                "Tipo",
+                "Numero",
+                "CodigoTercero",
+                "FechaFactura",
+                "TipoSoporte",
+                "NumeroSoporte",
+                "CUFE",
+                "Descripcion",
+                "Respuesta",
+                "Mensaje",
+                "FechaEnvio",
+                "Intentos",
+                "Usuario",
+                "Estado",
+                "Clase" };
         }
 
         public Type getFieldtype(string field)
