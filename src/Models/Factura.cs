@@ -739,14 +739,12 @@ namespace WebFront
 
 		public static Criterio nuevoCriterio(Elemento elemento, Criterio.EOperadorBinario op, Object valor)
 		{
-			var tabla =  "\"" + "Factura" + "\"";
-			return new Criterio(tabla + ".\"" + elemento.ToString() + "\"", op, valor);
+			return new Criterio("\"Factura\".\"" + elemento.ToString() + "\"", op, valor);
 		}
 		
 		public static Criterio nuevoCriterio(Elemento elemento, Criterio.EOperadorUnario op)
 		{  
-			var tabla =  "\"" + "Factura" + "\"";
-			return new Criterio(tabla + ".\"" + elemento.ToString() + "\"", op);
+			return new Criterio("\"Factura\".\"" + elemento.ToString() + "\"", op);
 		}
 
 		public static String getDisplayNameA()
