@@ -121,7 +121,7 @@ namespace WebFront
         }
         public void setAtributeValue(string attribute, object value)
         {
-            switch ((attribute))
+            switch (attribute)
             {
                 case "Id_DetalleFactura":
                     this.Id_DetalleFactura = Convert.ToInt64(value);

@@ -77,7 +77,7 @@ namespace WebFront
         }
         public void setAtributeValue(string attribute, object value)
         {
-            switch ((attribute))
+            switch (attribute)
             {
                 case "Id_DireccionCliente":
                     this.Id_DireccionCliente = Convert.ToInt64(value);

@@ -400,7 +400,7 @@ namespace WebFront
 		#region IComparable Members
 		public override string ToString()
 		{
-			return (string) NombreEmpresa;
+			return NombreEmpresa;
 		}
 
 		public int CompareTo(object valor)

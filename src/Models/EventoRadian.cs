@@ -239,7 +239,7 @@ namespace WebFront
 		#region IComparable Members
 		public override string ToString()
 		{
-			return (string) NombreEventoRadian;
+			return NombreEventoRadian;
 		}
 
 		public int CompareTo(object valor)

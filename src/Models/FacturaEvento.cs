@@ -384,7 +384,7 @@ namespace WebFront
 
 		public int CompareTo( object valor) 
 		{
-			FacturaEvento  o = ((FacturaEvento )valor);
+			FacturaEvento o = (FacturaEvento)valor;
 			return o == null ? 1 : string.Compare(NombreTercero, o.NombreTercero);
 		}
 
